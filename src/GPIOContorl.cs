@@ -13,10 +13,17 @@ namespace SyneBex
         public System.Device.Spi.SpiDevice spi = null;
         public System.Device.I2c.I2cDevice i2c = null;
         public int pwmpin = 12;
+        private readonly Timer blink = new Timer { Interval = 500 };
+        private bool blinkHigh = false;
 
         public GPIOContorl()
         {
             InitializeComponent();           
+            blink.Tick += (sender, e) =>
+            {
+                blinkHigh = !blinkHigh;
+                gpio.Write(Decimal.ToInt32(selectedPin), blinkHigh ? PinValue.High : PinValue.Low);
+            };
         }
 
         // Control for GPIO pin
@@ -270,12 +277,12 @@ namespace SyneBex
 
         private void TypeToggle_Toggle_Off(object sender, EventArgs e)
         {
-
+            gpio.SetPinMode(Decimal.ToInt32(selectedPin), PinMode.Output);
         }
 
         private void TypeToggle_Toggle_On(object sender, EventArgs e)
         {
-
+            gpio.SetPinMode(Decimal.ToInt32(selectedPin), PinMode.Input);
         }
 
         private void StateToggle_Toggle_Off(object sender, EventArgs e)
@@ -297,12 +304,14 @@ namespace SyneBex
 
         private void BlinkToggle_Toggle_Off(object sender, EventArgs e)
         {
-
+            blink.Stop();
+            blinkHigh = false;
+            gpio.Write(Decimal.ToInt32(selectedPin), PinValue.Low);
         }
 
         private void BlinkToggle_Toggle_On(object sender, EventArgs e)
         {
-
+            blink.Start();
         }
 
     }

@@ -1,0 +1,105 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SyneBex.Tests
+{
+    public class OverlayTests
+    {
+        [Fact]
+        public void MainOverlayShowsThePerformanceRowsOfThisMachine()
+        {
+            var memory = File.ReadLines("/proc/meminfo").ToDictionary(line => line.Split(':')[0], line => double.Parse(line.Split(':')[1].Replace("kB", "").Trim()) / 1048576);
+            Ui.Run((panel, folder) =>
+            {
+                OverlayTab tab = Ui.Open<OverlayTab>(panel, "Overlay");
+                Ui.Click(Ui.Find<ToggleSwitch>(tab, "Overlaytoggle"));
+                Assert.True(ControlPanel.overlay.Visible);
+                Assert.Equal("On", Ui.Find<Label>(tab, "MainOverlayLabel").Text);
+                Assert.Same(ControlPanel.overlay, Settings.Prfrmnc.FindForm());
+                Ui.Pump(1100);
+
+                string[] rows = Ui.Find<Label>(Settings.Prfrmnc, "Values").Text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+                double processor = double.Parse(rows[0].Replace(" %", ""));
+                Assert.InRange(processor, 0, 100);
+                double used = double.Parse(rows[1].Replace(" GB", ""), CultureInfo.CurrentCulture);
+                Assert.InRange(used, memory["MemTotal"] - memory["MemFree"] - 1, memory["MemTotal"] - memory["MemAvailable"] + 1);
+                Assert.Equal("N/A", Ui.Find<Label>(Settings.Prfrmnc, "TemperatureValue").Text);
+
+                Ui.Click(Ui.Find<ToggleSwitch>(tab, "Overlaytoggle"));
+                Assert.False(ControlPanel.overlay.Visible);
+                Assert.Equal("Off", Ui.Find<Label>(tab, "MainOverlayLabel").Text);
+            });
+        }
+
+        [Fact]
+        public void TemperatureAddsItsRowsToTheOverlay()
+        {
+            Ui.Run((panel, folder) =>
+            {
+                OverlayTab tab = Ui.Open<OverlayTab>(panel, "Overlay");
+                Assert.Equal(145, ControlPanel.overlay.Height);
+                Ui.Click(Ui.Find<ToggleSwitch>(tab, "TempratureToggle"));
+                Assert.Equal(208, ControlPanel.overlay.Height);
+                Assert.True(Ui.Find<Label>(Settings.Prfrmnc, "TemperatureValue").Bottom <= 208);
+                Assert.Equal("On", Ui.Find<Label>(tab, "TempratureLabel").Text);
+                Ui.Click(Ui.Find<ToggleSwitch>(tab, "TempratureToggle"));
+                Assert.Equal(145, ControlPanel.overlay.Height);
+                Assert.True(Ui.Find<Label>(Settings.Prfrmnc, "TemperatureValue").Top >= 145);
+            });
+        }
+
+        [Fact]
+        public void OpacitySliderSetsTheOverlaysOpacity()
+        {
+            Ui.Run((panel, folder) =>
+            {
+                OverlayTab tab = Ui.Open<OverlayTab>(panel, "Overlay");
+                Slider slider = Ui.Find<Slider>(tab, "OpacitySlider");
+                Assert.Equal(90, slider.CurrentValue);
+                Ui.Mouse(slider, "OnMouseDown", MouseButtons.Left, slider.Width / 4);
+                int percent = (int)Math.Round(100.0 * (slider.Width / 4) / slider.Width);
+                Assert.Equal(percent, slider.CurrentValue);
+                Assert.Equal(percent / 100.0, ControlPanel.overlay.Opacity, 2);
+                Assert.Equal(percent + "%", Ui.Find<Label>(tab, "TransparancyLabel").Text);
+                Ui.Mouse(slider, "OnMouseMove", MouseButtons.Left, slider.Width);
+                Assert.Equal("100%", Ui.Find<Label>(tab, "TransparancyLabel").Text);
+            });
+        }
+
+        [Fact]
+        public void WithTheTrayOnMinimizingHidesThePanelAndShowBringsItBack()
+        {
+            Ui.Run((panel, folder) =>
+            {
+                OverlayTab tab = Ui.Open<OverlayTab>(panel, "Overlay");
+                ToggleSwitch systray = Ui.Find<ToggleSwitch>(tab, "Systraytoggle");
+                Ui.Click(systray);
+                try
+                {
+                    Assert.True(Configuration.Systray);
+                    Assert.True(Ui.Field<NotifyIcon>(tab, "notifyIcon1").Visible);
+                    panel.WindowState = FormWindowState.Minimized;
+                    Ui.Pump(200);
+                    Assert.False(panel.Visible);
+                    Assert.False(panel.ShowInTaskbar);
+
+                    Ui.Field<ToolStripMenuItem>(tab, "showControlPanelToolStripMenuItem").PerformClick();
+                    Ui.Pump(200);
+                    Assert.True(panel.Visible);
+                    Assert.True(panel.ShowInTaskbar);
+                    Assert.Equal(FormWindowState.Normal, panel.WindowState);
+                }
+                finally
+                {
+                    Ui.Click(systray);
+                }
+                Assert.False(Configuration.Systray);
+                Assert.False(Ui.Field<NotifyIcon>(tab, "notifyIcon1").Visible);
+            });
+        }
+    }
+}
