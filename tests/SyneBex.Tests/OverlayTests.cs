@@ -9,10 +9,16 @@ namespace SyneBex.Tests
 {
     public class OverlayTests
     {
+        // MemTotal less MemAvailable, in GB, as /proc/meminfo gives them now.
+        private static double MemoryInUse()
+        {
+            var memory = File.ReadLines("/proc/meminfo").ToDictionary(line => line.Split(':')[0], line => double.Parse(line.Split(':')[1].Replace("kB", "").Trim()) / 1048576);
+            return memory["MemTotal"] - memory["MemAvailable"];
+        }
+
         [Fact]
         public void MainOverlayShowsThePerformanceRowsOfThisMachine()
         {
-            var memory = File.ReadLines("/proc/meminfo").ToDictionary(line => line.Split(':')[0], line => double.Parse(line.Split(':')[1].Replace("kB", "").Trim()) / 1048576);
             Ui.Run((panel, folder) =>
             {
                 OverlayTab tab = Ui.Open<OverlayTab>(panel, "Overlay");
@@ -20,13 +26,17 @@ namespace SyneBex.Tests
                 Assert.True(ControlPanel.overlay.Visible);
                 Assert.Equal("On", Ui.Find<Label>(tab, "MainOverlayLabel").Text);
                 Assert.Same(ControlPanel.overlay, Settings.Prfrmnc.FindForm());
+                // The row shows total less available memory as of its last tick, which falls between
+                // these two readings.
+                double before = MemoryInUse();
                 Ui.Pump(1100);
 
                 string[] rows = Ui.Find<Label>(Settings.Prfrmnc, "Values").Text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+                double after = MemoryInUse();
                 double processor = double.Parse(rows[0].Replace(" %", ""));
                 Assert.InRange(processor, 0, 100);
                 double used = double.Parse(rows[1].Replace(" GB", ""), CultureInfo.CurrentCulture);
-                Assert.InRange(used, memory["MemTotal"] - memory["MemFree"] - 1, memory["MemTotal"] - memory["MemAvailable"] + 1);
+                Assert.InRange(used, Math.Min(before, after) - 0.5, Math.Max(before, after) + 0.5);
                 Assert.Equal("N/A", Ui.Find<Label>(Settings.Prfrmnc, "TemperatureValue").Text);
 
                 Ui.Click(Ui.Find<ToggleSwitch>(tab, "Overlaytoggle"));
