@@ -122,10 +122,10 @@ namespace SyneBex
             Configuration.OverVoltage = OVTB.Text;
             Configuration.ForceTurbo = FTTB.Text;
 
-            // Turns a four-digit MHz string into GHz with one decimal. "1500" gives "1" + "." +
-            // "5" + " GHz" = "1.5 GHz". A string shorter than four characters makes Remove throw,
-            // and digits past the second are dropped, so "2150" shows "2.1 GHz".
-            CPUTB.Text = Configuration.Armfreq.Remove(1, 3) + "." + Configuration.Armfreq.Remove(0, 1).Remove(1, 2) + " GHz";
+            // Turns a MHz string, padded with zeros to four digits, into GHz with one decimal.
+            // "1500" gives "1" + "." + "5" + " GHz" = "1.5 GHz" and "600" gives "0.6 GHz"; digits
+            // past the second are dropped, so "2150" shows "2.1 GHz".
+            CPUTB.Text = Configuration.Armfreq.PadLeft(4, '0').Remove(1, 3) + "." + Configuration.Armfreq.PadLeft(4, '0').Remove(0, 1).Remove(1, 2) + " GHz";
             GPUTB.Text = Configuration.Gpufreq + " Mhz";
             MEMTB.Text = Configuration.GpuMem + " MB";
             OVTB.Text = Configuration.OverVoltage;

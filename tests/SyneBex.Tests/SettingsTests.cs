@@ -47,6 +47,13 @@ namespace SyneBex.Tests
                 Assert.Equal("Enabled", Ui.Find<TextBox>(tab, "FTTB").Text);
                 Assert.Equal("Change", change.Text);
                 Assert.True(Ui.Find<TextBox>(tab, "CPUTB").ReadOnly);
+
+                // Under 1000 MHz the box shows GHz with a leading zero.
+                change.PerformClick();
+                Ui.Find<TextBox>(tab, "CPUTB").Text = "800";
+                Assert.Equal("Settings Saved", Ui.Answer("OK", change.PerformClick));
+                Assert.Contains("arm_freq=800", Read(folder, "config.txt"));
+                Assert.Equal("0.8 GHz", Ui.Find<TextBox>(tab, "CPUTB").Text);
             });
         }
 
