@@ -1,5 +1,7 @@
 // Stand-in for System.Device.Gpio's GpioController and for the Raspberry Pi's header behind it:
-// it keeps each opened pin's mode and level and writes every change on standard output.
+// it keeps each opened pin's mode and level and writes every change on standard output. While the
+// environment variable RHPROXY is "disabled", it stands for a system without a GPIO controller, as
+// Windows is while its rhproxy service is disabled: the constructor throws NotSupportedException.
 using System.Collections.Generic;
 
 namespace System.Device.Gpio
@@ -12,6 +14,12 @@ namespace System.Device.Gpio
     {
         private readonly Dictionary<int, PinMode> modes = new Dictionary<int, PinMode>();
         private readonly Dictionary<int, PinValue> levels = new Dictionary<int, PinValue>();
+
+        public GpioController()
+        {
+            if (Environment.GetEnvironmentVariable("RHPROXY") == "disabled")
+                throw new NotSupportedException("No GPIO controller exists on this system.");
+        }
 
         public void OpenPin(int pinNumber, PinMode mode)
         {

@@ -81,6 +81,26 @@ namespace SyneBex.Tests
         }
 
         [Fact]
+        public void WithoutAControllerTheTabOffersAFixAndNoLeavesItInactive()
+        {
+            Environment.SetEnvironmentVariable("RHPROXY", "disabled");
+            try
+            {
+                Ui.Run((panel, folder) =>
+                {
+                    GPIOContorl tab = null;
+                    Assert.Equal("GPIO Error , Attempt to fix it ?", Ui.Answer("No", () => tab = Ui.Open<GPIOContorl>(panel, "GPIO")));
+                    Assert.StartsWith("GPIO : Inactive", Ui.Find<Label>(tab, "GPIODesc").Text);
+                    Assert.Null(tab.gpio);
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("RHPROXY", null);
+            }
+        }
+
+        [Fact]
         public void OffThePiTheWarningFillsTheTabAndNoControllerIsMade()
         {
             string architecture = Configuration.AARCH;
