@@ -68,6 +68,8 @@ namespace SyneBex
         }
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Takes the icon out of the tray first: Application.Exit does not dispose it.
+            this.notifyIcon1.Visible = false;
             Application.Exit();
         }
 

@@ -111,5 +111,36 @@ namespace SyneBex.Tests
                 Assert.False(Ui.Field<NotifyIcon>(tab, "notifyIcon1").Visible);
             });
         }
+
+        [Fact]
+        public void TrayExitTakesTheIconOutOfTheTray()
+        {
+            Ui.Run((panel, folder) =>
+            {
+                OverlayTab tab = Ui.Open<OverlayTab>(panel, "Overlay");
+                Ui.Click(Ui.Find<ToggleSwitch>(tab, "Systraytoggle"));
+                NotifyIcon icon = Ui.Field<NotifyIcon>(tab, "notifyIcon1");
+                Assert.True(icon.Visible);
+
+                // Every open form refuses to close for Application.Exit, so the forms of the other
+                // tests stay; the refusal tells that Exit was asked for.
+                bool asked = false;
+                FormClosingEventHandler refuse = (sender, e) => asked = e.Cancel = e.CloseReason == CloseReason.ApplicationExitCall;
+                Form[] forms = Application.OpenForms.Cast<Form>().ToArray();
+                foreach (Form form in forms) form.FormClosing += refuse;
+                try
+                {
+                    Ui.Field<ToolStripMenuItem>(tab, "exitToolStripMenuItem").PerformClick();
+                }
+                finally
+                {
+                    foreach (Form form in forms) form.FormClosing -= refuse;
+                    Configuration.Systray = false;
+                }
+                Assert.True(asked);
+                Assert.False(icon.Visible);
+                Assert.False(ControlPanel.overlay.IsDisposed);
+            });
+        }
     }
 }
