@@ -90,7 +90,8 @@ namespace SyneBex.Tests
                 {
                     GPIOContorl tab = null;
                     Assert.Equal("GPIO Error , Attempt to fix it ?", Ui.Answer("No", () => tab = Ui.Open<GPIOContorl>(panel, "GPIO")));
-                    Assert.StartsWith("GPIO : Inactive", Ui.Find<Label>(tab, "GPIODesc").Text);
+                    string line = Environment.NewLine;
+                    Assert.Equal("GPIO : Inactive " + line + "Selected Pin : None" + line + line + "Type" + line + line + "State" + line + line, Ui.Find<Label>(tab, "GPIODesc").Text);
                     Assert.Null(tab.gpio);
                 });
             }
