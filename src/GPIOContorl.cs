@@ -244,7 +244,8 @@ namespace SyneBex
                 catch (NotSupportedException)
                 {
                     // Only NotSupportedException is handled here; any other failure from GPIO()
-                    // propagates out of Load.
+                    // propagates out of Load. Without a controller the pins can't be chosen.
+                    PinContainer.Enabled = false;
                     if (MessageBox.Show("GPIO Error , Attempt to fix it ?", "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes) {
                         // Sets the service's start type through cmd. GPIO() is not retried
                         // afterwards, so gpio stays null on this path.

@@ -93,6 +93,10 @@ namespace SyneBex.Tests
                     string line = Environment.NewLine;
                     Assert.Equal("GPIO : Inactive " + line + "Selected Pin : None" + line + line + "Type" + line + line + "State" + line + line, Ui.Find<Label>(tab, "GPIODesc").Text);
                     Assert.Null(tab.gpio);
+
+                    // Without a controller a pin can't be chosen.
+                    Ui.Find<Button>(tab, "Pin3").PerformClick();
+                    Assert.StartsWith("GPIO : Inactive ", Ui.Find<Label>(tab, "GPIODesc").Text);
                 });
             }
             finally
