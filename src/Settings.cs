@@ -60,11 +60,11 @@ namespace SyneBex
 
         private void OverclockChange_Click(object sender, EventArgs e)
         {
-            // If the user answers No, or the mount has not finished, the code below still runs.
+            // If the user answers No, the code below still runs.
             if (!Directory.Exists("B:\\"))
             {
                 if (MessageBox.Show("Boot Partition Is Missing . Mount It Now ?", "Error", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                {Process.Start("CMD", "/C mountvol B: /s");}
+                {Process.Start("CMD", "/C mountvol B: /s").WaitForExit();}
             }
             // The first click loads raw values for editing; the second saves them and shows them
             // with units.
@@ -211,7 +211,7 @@ namespace SyneBex
         {
             if (!Directory.Exists("B:\\"))
             {
-                Process.Start("CMD", "/C mountvol B: /s");
+                Process.Start("CMD", "/C mountvol B: /s").WaitForExit();
             }
             if (!File.Exists("B:\\Video.txt"))
             {

@@ -111,20 +111,30 @@ namespace SyneBex.Tests
         }
 
         [Fact]
-        public void WithoutTheBootPartitionChangeOffersToMountIt()
+        public void WithoutTheBootPartitionEachChangeMountsItBeforeWriting()
         {
             Ui.Run((panel, folder) =>
             {
                 Settings tab = Open(panel, folder);
                 string boot = Path.Combine(folder, "B:");
-                Directory.Delete(boot, true);
-
                 Ui.Find<Button>(tab, "Advanced").PerformClick();
                 Button change = Ui.Find<Button>(tab, "OverclockChange");
-                Assert.Equal("Boot Partition Is Missing . Mount It Now ?", Ui.Answer("Yes", change.PerformClick));
-                Assert.True(Ui.WaitFor(() => File.Exists(Path.Combine(boot, "config.txt"))));
-                Assert.Equal("Settings Saved", Ui.Answer("OK", change.PerformClick));
+                change.PerformClick();
+                Directory.Delete(boot, true);
+
+                // Saving offers the mount and writes once it is done.
+                string saved = null;
+                Assert.Equal("Boot Partition Is Missing . Mount It Now ?", Ui.Answer("Yes", () => saved = Ui.Answer("OK", change.PerformClick)));
+                Assert.Equal("Settings Saved", saved);
                 Assert.Contains("arm_freq=" + Configuration.Armfreq, Read(folder, "config.txt"));
+
+                // The video Change mounts it without asking, then makes Video.txt there.
+                Directory.Delete(boot, true);
+                Button video = Ui.Find<Button>(tab, "VIdeoChange");
+                video.PerformClick();
+                Assert.Equal("Save Changes", video.Text);
+                Assert.True(File.Exists(Path.Combine(boot, "Video.txt")));
+                Assert.Contains("include video.txt", Read(folder, "config.txt"));
             });
         }
 
