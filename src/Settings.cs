@@ -266,8 +266,9 @@ namespace SyneBex
                 int HHH = Convert.ToInt32(split);
                 // The label moves only while its X is within 0..520, the last position where its
                 // 100-pixel width fits in the 620-pixel track. One move can carry it past either
-                // end, so the bands below reach to -110 and 610.
-                if (HHH >= 0 && HHH <= 520){OverclockValue.Left += e.X - lastPoint.X;}
+                // end, so the bands below reach to -110 and 610. They read X after the move, as
+                // MouseUp does, so the preset matches the band the label snaps to.
+                if (HHH >= 0 && HHH <= 520){OverclockValue.Left += e.X - lastPoint.X; HHH = OverclockValue.Left;}
                 // Bands share their end points and are checked in ascending order, so at X = 110
                 // the 800 preset is set and then replaced by 1200. Keep this order if bands
                 // change. The slider never touches graphics clock or memory.
