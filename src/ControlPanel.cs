@@ -15,9 +15,9 @@ namespace SyneBex
             StartPosition = FormStartPosition.Manual,
             Location = new Point(0, 0),
             BackColor = Configuration.Background,
-            ClientSize = Settings.Prfrmnc.Size,
+            ClientSize = Settings.Performance.Size,
             Opacity = 0.9,
-            Controls = { Settings.Prfrmnc }
+            Controls = { Settings.Performance }
         };
 
         private readonly Panel MenuPanel = new Panel();

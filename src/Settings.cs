@@ -10,7 +10,7 @@ namespace SyneBex
 {
     public partial class Settings : UserControl
     {
-        public static PerformanceTab Prfrmnc = new PerformanceTab();
+        public static PerformanceTab Performance = new PerformanceTab();
         private Point lastPoint;
         /// <summary>
         /// Theme colours from Configuration replace the designer colours.
@@ -263,16 +263,16 @@ namespace SyneBex
                 // Parses X from Point.ToString(), so "{X=260,Y=0}" gives 260. This holds only
                 // while Y is 0, which MouseUp keeps by always placing the label at Y = 0.
                 var split = OverclockValue.Location.ToString().Replace("{X=","").Replace(",Y=0}","");
-                int HHH = Convert.ToInt32(split);
+                int labelX = Convert.ToInt32(split);
                 // The label moves only while its X is within 0..520, the last position where its
                 // 100-pixel width fits in the 620-pixel track. One move can carry it past either
                 // end, so the bands below reach to -110 and 610. They read X after the move, as
                 // MouseUp does, so the preset matches the band the label snaps to.
-                if (HHH >= 0 && HHH <= 520){OverclockValue.Left += e.X - lastPoint.X; HHH = OverclockValue.Left;}
+                if (labelX >= 0 && labelX <= 520){OverclockValue.Left += e.X - lastPoint.X; labelX = OverclockValue.Left;}
                 // Bands share their end points and are checked in ascending order, so at X = 110
                 // the 800 preset is set and then replaced by 1200. Keep this order if bands
                 // change. The slider never touches graphics clock or memory.
-                if (HHH >= -110 && HHH <= 10)
+                if (labelX >= -110 && labelX <= 10)
                 {
                     Configuration.Armfreq = "600";
                     Configuration.OverVoltage = "-12";
@@ -280,7 +280,7 @@ namespace SyneBex
                     OverclockValue.Text = "600 MHz";
                     SaveButton.Visible = true;
                 }
-                if (HHH >= 10 && HHH <= 110)
+                if (labelX >= 10 && labelX <= 110)
                 {
                     Configuration.Armfreq = "800";
                     Configuration.OverVoltage = "-8";
@@ -288,7 +288,7 @@ namespace SyneBex
                     OverclockValue.Text = "800 MHz";
                     SaveButton.Visible = true;
                 }
-                if (HHH >= 110 && HHH <= 210)
+                if (labelX >= 110 && labelX <= 210)
                 {
                     Configuration.Armfreq = "1200";
                     Configuration.OverVoltage = "-4";
@@ -296,7 +296,7 @@ namespace SyneBex
                     OverclockValue.Text = "1.2 GHz";
                     SaveButton.Visible=true;
                 }
-                if (HHH >= 210 && HHH <= 310)
+                if (labelX >= 210 && labelX <= 310)
                 {
                     Configuration.Armfreq = "1500";
                     Configuration.OverVoltage = "0";
@@ -304,7 +304,7 @@ namespace SyneBex
                     OverclockValue.Text = "1.5 GHz";
                     SaveButton.Visible = true;
                 }
-                if (HHH >= 310 && HHH <= 410)
+                if (labelX >= 310 && labelX <= 410)
                 {
                     Configuration.Armfreq = "1800";
                     Configuration.OverVoltage = "4";
@@ -312,7 +312,7 @@ namespace SyneBex
                     OverclockValue.Text = "1.8 GHz";
                     SaveButton.Visible = true;
                 }
-                if (HHH >= 410 && HHH <= 510)
+                if (labelX >= 410 && labelX <= 510)
                 {
                     Configuration.Armfreq = "2100";
                     Configuration.OverVoltage = "8";
@@ -320,7 +320,7 @@ namespace SyneBex
                     OverclockValue.Text = "2.1 GHz";
                     SaveButton.Visible = true;
                 }
-                if (HHH >= 510 && HHH <= 610)
+                if (labelX >= 510 && labelX <= 610)
                 {
                     Configuration.Armfreq = "2300";
                     Configuration.OverVoltage = "12";
@@ -329,7 +329,7 @@ namespace SyneBex
                     SaveButton.Visible = true;
                 }
                 // Above X = 510 only the turbo preset applies, so the warning shows there.
-                if (HHH >= -110 && HHH <= 510)
+                if (labelX >= -110 && labelX <= 510)
                 {
 
                     OverclockState.Text = "";
@@ -344,19 +344,19 @@ namespace SyneBex
         private void OverclockValue_MouseUp(object sender, MouseEventArgs e)
         {
             var split = OverclockValue.Location.ToString().Replace("{X=", "").Replace(",Y=0}", "");
-            int HHH = Convert.ToInt32(split);
+            int labelX = Convert.ToInt32(split);
             // Snaps to the middle of each band (band start + 50), except the end bands, which snap
             // to 0 and 520 so the label stays inside the track. The design-time X of 260 lies in
             // the 1.5 GHz band.
-            if (HHH <= 0) { OverclockValue.Location = new Point(0, 0); }
-            if (HHH >= 520) { OverclockValue.Location = new Point(520, 0); }
-            if (HHH >= -110 && HHH <= 10) { OverclockValue.Location = new Point(0, 0); }
-            if (HHH >= 10 && HHH <= 110) { OverclockValue.Location = new Point(60, 0); }
-            if (HHH >= 110 && HHH <= 210) { OverclockValue.Location = new Point(160, 0); }
-            if (HHH >= 210 && HHH <= 310) { OverclockValue.Location = new Point(260, 0); }
-            if (HHH >= 310 && HHH <= 410) { OverclockValue.Location = new Point(360, 0); }
-            if (HHH >= 410 && HHH <= 510) { OverclockValue.Location = new Point(460, 0); }
-            if (HHH >= 510 && HHH <= 610) { OverclockValue.Location = new Point(520, 0); }
+            if (labelX <= 0) { OverclockValue.Location = new Point(0, 0); }
+            if (labelX >= 520) { OverclockValue.Location = new Point(520, 0); }
+            if (labelX >= -110 && labelX <= 10) { OverclockValue.Location = new Point(0, 0); }
+            if (labelX >= 10 && labelX <= 110) { OverclockValue.Location = new Point(60, 0); }
+            if (labelX >= 110 && labelX <= 210) { OverclockValue.Location = new Point(160, 0); }
+            if (labelX >= 210 && labelX <= 310) { OverclockValue.Location = new Point(260, 0); }
+            if (labelX >= 310 && labelX <= 410) { OverclockValue.Location = new Point(360, 0); }
+            if (labelX >= 410 && labelX <= 510) { OverclockValue.Location = new Point(460, 0); }
+            if (labelX >= 510 && labelX <= 610) { OverclockValue.Location = new Point(520, 0); }
             // The label shows text only while dragging.
             OverclockValue.Text = "";
         }
@@ -375,7 +375,7 @@ namespace SyneBex
             Advanced.BackColor = Configuration.Accent;
         }
 
-        private async void button1_Click(object sender, EventArgs e)
+        private async void SaveButton_Click(object sender, EventArgs e)
         {
             // Stays hidden until the next drag picks a preset. The await keeps the UI responsive
             // while the message shows for 3 seconds.

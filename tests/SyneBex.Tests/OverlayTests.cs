@@ -25,19 +25,19 @@ namespace SyneBex.Tests
                 Ui.Click(Ui.Find<ToggleSwitch>(tab, "Overlaytoggle"));
                 Assert.True(ControlPanel.overlay.Visible);
                 Assert.Equal("On", Ui.Find<Label>(tab, "MainOverlayLabel").Text);
-                Assert.Same(ControlPanel.overlay, Settings.Prfrmnc.FindForm());
+                Assert.Same(ControlPanel.overlay, Settings.Performance.FindForm());
                 // The row shows total less available memory as of its last tick, which falls between
                 // these two readings.
                 double before = MemoryInUse();
                 Ui.Pump(1100);
 
-                string[] rows = Ui.Find<Label>(Settings.Prfrmnc, "Values").Text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+                string[] rows = Ui.Find<Label>(Settings.Performance, "Values").Text.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
                 double after = MemoryInUse();
                 double processor = double.Parse(rows[0].Replace(" %", ""));
                 Assert.InRange(processor, 0, 100);
                 double used = double.Parse(rows[1].Replace(" GB", ""), CultureInfo.CurrentCulture);
                 Assert.InRange(used, Math.Min(before, after) - 0.5, Math.Max(before, after) + 0.5);
-                Assert.Equal("N/A", Ui.Find<Label>(Settings.Prfrmnc, "TemperatureValue").Text);
+                Assert.Equal("N/A", Ui.Find<Label>(Settings.Performance, "TemperatureValue").Text);
 
                 Ui.Click(Ui.Find<ToggleSwitch>(tab, "Overlaytoggle"));
                 Assert.False(ControlPanel.overlay.Visible);
@@ -54,11 +54,11 @@ namespace SyneBex.Tests
                 Assert.Equal(145, ControlPanel.overlay.Height);
                 Ui.Click(Ui.Find<ToggleSwitch>(tab, "TempratureToggle"));
                 Assert.Equal(208, ControlPanel.overlay.Height);
-                Assert.True(Ui.Find<Label>(Settings.Prfrmnc, "TemperatureValue").Bottom <= 208);
+                Assert.True(Ui.Find<Label>(Settings.Performance, "TemperatureValue").Bottom <= 208);
                 Assert.Equal("On", Ui.Find<Label>(tab, "TempratureLabel").Text);
                 Ui.Click(Ui.Find<ToggleSwitch>(tab, "TempratureToggle"));
                 Assert.Equal(145, ControlPanel.overlay.Height);
-                Assert.True(Ui.Find<Label>(Settings.Prfrmnc, "TemperatureValue").Top >= 145);
+                Assert.True(Ui.Find<Label>(Settings.Performance, "TemperatureValue").Top >= 145);
             });
         }
 
