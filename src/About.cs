@@ -31,7 +31,7 @@ namespace SyneBex
                 Environment.NewLine + Configuration.CoreCount + Environment.NewLine + Configuration.Totalmemory + " GB";
 		}
 
-		private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+		private void SupportLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
             Process.Start("https://support.example/invite");
 		}
@@ -103,7 +103,7 @@ namespace SyneBex
             this.SupportLink.TabIndex = 8;
             this.SupportLink.TabStop = true;
             this.SupportLink.Text = "support.example/invite";
-            this.SupportLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.SupportLink.LinkClicked += new LinkLabelLinkClickedEventHandler(this.SupportLink_LinkClicked);
             // 
             // DescriptionLabel
             // 

@@ -450,7 +450,7 @@ namespace SyneBex
             this.SaveButton.Text = "Apply Changes";
             this.SaveButton.UseVisualStyleBackColor = false;
             this.SaveButton.Visible = false;
-            this.SaveButton.Click += new System.EventHandler(this.button1_Click);
+            this.SaveButton.Click += new System.EventHandler(this.SaveButton_Click);
             // 
             // label1
             // 
