@@ -217,8 +217,7 @@ namespace SyneBex
             {
                 // CreateText returns an open writer; closing it at once releases the empty file
                 // for later writes.
-                var c = File.CreateText("B:\\Video.txt");  
-                c.Close();  
+                File.CreateText("B:\\Video.txt").Close();
             }
             // Runs on every click, before the edit or save branch. The key has no "=" and the
             // value carries its own leading space.
@@ -262,8 +261,7 @@ namespace SyneBex
             {
                 // Parses X from Point.ToString(), so "{X=260,Y=0}" gives 260. This holds only
                 // while Y is 0, which MouseUp keeps by always placing the label at Y = 0.
-                var split = OverclockValue.Location.ToString().Replace("{X=","").Replace(",Y=0}","");
-                int labelX = Convert.ToInt32(split);
+                int labelX = Convert.ToInt32(OverclockValue.Location.ToString().Replace("{X=","").Replace(",Y=0}",""));
                 // The label moves only while its X is within 0..520, the last position where its
                 // 100-pixel width fits in the 620-pixel track. One move can carry it past either
                 // end, so the bands below reach to -110 and 610. They read X after the move, as
@@ -343,8 +341,7 @@ namespace SyneBex
 
         private void OverclockValue_MouseUp(object sender, MouseEventArgs e)
         {
-            var split = OverclockValue.Location.ToString().Replace("{X=", "").Replace(",Y=0}", "");
-            int labelX = Convert.ToInt32(split);
+            int labelX = Convert.ToInt32(OverclockValue.Location.ToString().Replace("{X=", "").Replace(",Y=0}", ""));
             // Snaps to the middle of each band (band start + 50), except the end bands, which snap
             // to 0 and 520 so the label stays inside the track. The design-time X of 260 lies in
             // the 1.5 GHz band.
