@@ -77,7 +77,7 @@ namespace SyneBex
         {
             // Slider values are percents, so 90 becomes an opacity of 0.9. The label shows the raw
             // value, e.g. "90%".
-            ControlPanel.overlay.Opacity = (double)Convert.ToDecimal((double)OpacitySlider.CurrentValue / 100.0);
+            ControlPanel.overlay.Opacity = OpacitySlider.CurrentValue / 100.0;
             TransparancyLabel.Text = OpacitySlider.CurrentValue.ToString() + "%";
         }
     }
