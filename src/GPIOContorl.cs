@@ -27,7 +27,7 @@ namespace SyneBex
         }
 
         // Control for GPIO pin
-        public void GPIOSelection(decimal a)
+        public void GPIOSelection(decimal pin)
         {
             // Order matters. Resetting the colours here runs before the handler sets Accent, so
             // only the clicked button stays highlighted. Activation must run while gpio_active is
@@ -35,11 +35,11 @@ namespace SyneBex
             GPIOSelected();
             Activation();
             GPIODesc.Text = "GPIO : Active " + Environment.NewLine +
-                "Selected Pin : " + a + Environment.NewLine + Environment.NewLine +
+                "Selected Pin : " + pin + Environment.NewLine + Environment.NewLine +
                 "Type" + Environment.NewLine + Environment.NewLine +
                 "State" + Environment.NewLine + Environment.NewLine +
                 "Blink";
-            selectedPin = a;
+            selectedPin = pin;
             gpio_active = true;
             // The hider panel sits above the toggles in z-order and covers them. The toggles only
             // become usable once a pin is chosen, so selectedPin is never read as its initial 0.
