@@ -53,18 +53,15 @@ namespace SyneBex
             SystemTrayLabel.Text = "On";
         }
 
-        /// <summary>
-        /// The host form must be a ControlPanel, or the cast throws.
-        /// </summary>
         private void showControlPanelToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ((ControlPanel)this.FindForm()).Show();
-            ((ControlPanel)this.FindForm()).ShowInTaskbar = true;
+            this.FindForm().Show();
+            this.FindForm().ShowInTaskbar = true;
         }
         private void notifyIcon1_DoubleClick(object Sender, EventArgs e)
         {
-            ((ControlPanel)this.FindForm()).Show();
-            ((ControlPanel)this.FindForm()).ShowInTaskbar = true;
+            this.FindForm().Show();
+            this.FindForm().ShowInTaskbar = true;
         }
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
